@@ -10,7 +10,8 @@ namespace Example
 		public static void Main(string[] args)
 		{
 			DataProvider provider = new DataProvider();
-			provider.dataPath = args[0];
+			// The folder is the first argument; without one, the start uses Data, as the README runs it.
+			provider.dataPath = args.Length > 0 ? args[0] : "Data";
 			int frame = 0;
 			provider.readFinishDelegate = () => Console.WriteLine("data loaded in frame " + frame);
 			IEnumerator loading = provider.LoadAllData();
