@@ -33,9 +33,9 @@ namespace Shark
 
 			public DataProvider ck;
 
-			public g(int cj)
+			public g(int state)
 			{
-				this.cj = cj;
+				this.cj = state;
 			}
 
 			object IEnumerator<object>.Current
